@@ -1,0 +1,10 @@
+using UnityEngine;
+public class CameraController : MonoBehaviour
+{
+    public Camera FrontCamera;
+
+    void ChangeCamera()
+    {
+        FrontCamera.enabled = !FrontCamera.enabled;
+    }
+}
