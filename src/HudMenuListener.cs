@@ -34,7 +34,7 @@ public class HudMenuListener : MonoBehaviour
                 }
                 break;
             case "CameraButton":
-                GameObject.FindGameObjectWithTag("MainCamera").gameObject.SendMessage("ChangeCamera");
+                GameObject.FindGameObjectWithTag("MainCamera").SendMessage("ChangeCamera");
                 break;
 
         }
